@@ -3,6 +3,8 @@ using UnityEngine;
 [Serializable]
 public partial class PickupTrigger : MonoBehaviour
 {
+    public Animation ani;
+    public AudioClip sound;
     public PickupTrigger() {}
     public void Start() => ani.enabled = false;
     

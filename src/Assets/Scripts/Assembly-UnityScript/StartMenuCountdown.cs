@@ -3,6 +3,7 @@ using UnityEngine;
 [Serializable]
 public partial class StartMenuCountdown : MonoBehaviour
 {
+    public float timer;
     public StartMenuCountdown() => timer = 10f;
 
     public void Update() {

@@ -3,6 +3,7 @@ using UnityEngine;
 [Serializable]
 public partial class StartMenuReturnTimer : MonoBehaviour
 {
+    public float timer;
     public StartMenuReturnTimer() => timer = 10f;
 
     public void Update() {

@@ -3,6 +3,7 @@ using UnityEngine;
 [Serializable]
 public partial class TargetFollower : MonoBehaviour
 {
+    public Transform target;
     public TargetFollower() {}
     public void Update() {
         Vector3 position = transform.position;
