@@ -8,7 +8,7 @@ public partial class StartMenuCountdown : MonoBehaviour
 
     public void Update() {
         timer -= Time.deltaTime;
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("CS_StartMenu");
     }
     public void Main() { }
